@@ -75,17 +75,16 @@ namespace IxraVio
         /// </summary>
         private void BtnStartAndStop_Click(object sender, RoutedEventArgs e)
         {
-            // Both start and stop run through this check, so stopping is refused once
-            // backupSaveLocation is cleared or all type boxes are unchecked while a job runs.
-            if (!CheckIfAnyThingSelectedBeforeStart())
-            {
-                return;
-            }
-
             // The button's label is the only state that tells start from stop; these strings must
             // stay equal to what GetProgramReadyForBackup and FinishProcess write.
             if (sender is Button && (sender as Button).Content.ToString() == Constants.StartButtonText)
             {
+                // Only a start needs a type and a location, so a running job can always be stopped.
+                if (!CheckIfAnyThingSelectedBeforeStart())
+                {
+                    return;
+                }
+
                 CheckIfAllDrivesOptionChecked();
                 // Copies the checkbox states into fields before the worker starts, so the worker
                 // never reads UI controls from its own thread.
