@@ -246,9 +246,11 @@ namespace IxraVio
 
             var secondCounter = 1;
             // Percent is count done times 100 over total, e.g. 3 of 12 files gives 25. With no
-            // files found the division throws and the job ends through RunWorkerCompleted with an
-            // error.
-            backgroundWorker.ReportProgress(secondCounter * 100 / mediaFilesFound.Count);
+            // files found nothing is reported and the job ends normally.
+            if (mediaFilesFound.Count > 0)
+            {
+                backgroundWorker.ReportProgress(secondCounter * 100 / mediaFilesFound.Count);
+            }
             foreach (var item in mediaFilesFound)
             {
                 if (backgroundWorker.CancellationPending)
