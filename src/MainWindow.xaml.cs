@@ -148,7 +148,10 @@ namespace IxraVio
             // Appends to filterExtensions, which is only cleared on reset, so each job must end
             // through RunWorkerCompleted before the next one builds its list.
             GetFilterData();
-
+            // Hidden files are kept, and only the subfolders that can't be read are skipped.
+            var enumerationOptions = new EnumerationOptions { RecurseSubdirectories = true, IgnoreInaccessible = true, AttributesToSkip = 0 };
+            // Each path is added once, though the drives scan reaches the profile again.
+            var pathsFound = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 
             // Only the top-level folders of the user profile are listed here, so one unreadable
             // folder skips just that subtree, not the whole scan.
@@ -162,10 +165,7 @@ namespace IxraVio
 
                 try
                 {
-                    // GetFiles with AllDirectories reads the whole tree before filtering, so one
-                    // denied subfolder anywhere below drops every file under this top-level
-                    // folder.
-                    var filteredFiles = Directory.GetFiles(item, "*.*", SearchOption.AllDirectories)
+                    var filteredFiles = Directory.GetFiles(item, "*.*", enumerationOptions)
                      .Where(s => filterExtensions.Contains(Path.GetExtension(s).ToLower()));
 
                     foreach (var files in filteredFiles)
@@ -178,7 +178,7 @@ namespace IxraVio
 
                         // Skips files whose path contains the backup location, so earlier backups
                         // in a scanned folder are not copied again.
-                        if (!files.Contains(backupSaveLocation))
+                        if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
                         {
                             stringBuilder.Append(Path.GetFileName(files));
                             mediaFilesFound.Add(files);
@@ -194,8 +194,8 @@ namespace IxraVio
 
             }
 
-            // Fixed drives are scanned after the profile, so profile files found again on the
-            // system drive are added a second time and copied as numbered duplicates.
+            // Fixed drives are scanned after the profile; profile files found again on the system
+            // drive are already in pathsFound and are not added a second time.
             if (isIncludeAllDrivesChecked)
             {
                 CheckDrives drives = new CheckDrives();
@@ -213,7 +213,7 @@ namespace IxraVio
 
                         try
                         {
-                            var filteredFiles = Directory.GetFiles(item, "*.*", SearchOption.AllDirectories)
+                            var filteredFiles = Directory.GetFiles(item, "*.*", enumerationOptions)
                               .Where(s => filterExtensions.Contains(Path.GetExtension(s).ToLower()));
 
                             foreach (var files in filteredFiles)
@@ -224,7 +224,7 @@ namespace IxraVio
                                     return;
                                 }
 
-                                if (!files.Contains(backupSaveLocation))
+                                if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
                                 {
                                     stringBuilder.Append(Path.GetFileName(files));
                                     mediaFilesFound.Add(files);
