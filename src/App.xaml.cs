@@ -10,5 +10,6 @@ namespace IxraVio
         public const string StopButtonText = "Stop Backup";
         public const string JobFinishText = "Job Finish";
         public const string JobCancelledText = "Job Cancelled";
+        public const string JobFailedText = "Job Failed";
     }
 }

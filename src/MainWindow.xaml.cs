@@ -282,6 +282,15 @@ namespace IxraVio
         /// </summary>
         private void BackgroundWorker_RunWorkerCompleted(object? sender, RunWorkerCompletedEventArgs e)
         {
+            // A job that threw stopped part way, so it is shown as failed, never as finished.
+            if (e.Error is not null)
+            {
+                FinishProcess(Constants.JobFailedText);
+                MyMessageBox.ShowDialog($"Job has failed, so the backup may be incomplete. {e.Error.Message}");
+                ResetVariablesAndViewsToDefault();
+                return;
+            }
+
             // Cancelled jobs reset without a results dialog or failure log.
             if (e.Cancelled)
             {
@@ -524,6 +533,8 @@ namespace IxraVio
 
             startBtn.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#0A3041"));
             startBtn.Content = Constants.StopButtonText;
+            // The worker reads the save location, so it can't be changed until the job ends.
+            editSaveLocationBtn.IsEnabled = false;
             currentProgressBar.Visibility = Visibility.Visible;
             percentageTB.Visibility = Visibility.Visible;
             statusTB.Text = "Looking for files. Please Wait...";
@@ -570,6 +581,7 @@ namespace IxraVio
         {
             startBtn.Background = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#4688F1"));
             startBtn.Content = Constants.StartButtonText;
+            editSaveLocationBtn.IsEnabled = true;
             currentProgressBar.Visibility = Visibility.Hidden;
             percentageTB.Visibility = Visibility.Hidden;
             statusTB.Text = message;
