@@ -144,7 +144,6 @@ namespace IxraVio
         /// </summary>
         private void BackgroundWorker_DoWork(object? sender, DoWorkEventArgs e)
         {
-            StringBuilder stringBuilder = new StringBuilder();
             // Appends to filterExtensions, which is only cleared on reset, so each job must end
             // through RunWorkerCompleted before the next one builds its list.
             GetFilterData();
@@ -180,9 +179,7 @@ namespace IxraVio
                         // in a scanned folder are not copied again.
                         if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
                         {
-                            stringBuilder.Append(Path.GetFileName(files));
                             mediaFilesFound.Add(files);
-                            stringBuilder.Clear();
                         }
                     }
 
@@ -226,9 +223,7 @@ namespace IxraVio
 
                                 if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
                                 {
-                                    stringBuilder.Append(Path.GetFileName(files));
                                     mediaFilesFound.Add(files);
-                                    stringBuilder.Clear();
                                 }
                             }
                         }
