@@ -16,7 +16,7 @@ namespace IxraVio
 
             // The picker always opens at C:\ whatever savePath holds.
             folderPicker.InputPath = @"c:\";
-            if (folderPicker.ShowDialog((Window?)null, false) == true)
+            if (folderPicker.ShowDialog(null, false) == true)
             {
                 return folderPicker.ResultPath;
             }
