@@ -167,7 +167,7 @@ namespace IxraVio
                     var filteredFiles = Directory.GetFiles(item, "*.*", enumerationOptions)
                      .Where(s => filterExtensions.Contains(Path.GetExtension(s).ToLower()));
 
-                    foreach (var files in filteredFiles)
+                    foreach (var file in filteredFiles)
                     {
                         if (backgroundWorker.CancellationPending)
                         {
@@ -177,9 +177,9 @@ namespace IxraVio
 
                         // Skips files whose path contains the backup location, so earlier backups
                         // in a scanned folder are not copied again.
-                        if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
+                        if (!file.Contains(backupSaveLocation) && pathsFound.Add(file))
                         {
-                            mediaFilesFound.Add(files);
+                            mediaFilesFound.Add(file);
                         }
                     }
 
@@ -213,7 +213,7 @@ namespace IxraVio
                             var filteredFiles = Directory.GetFiles(item, "*.*", enumerationOptions)
                               .Where(s => filterExtensions.Contains(Path.GetExtension(s).ToLower()));
 
-                            foreach (var files in filteredFiles)
+                            foreach (var file in filteredFiles)
                             {
                                 if (backgroundWorker.CancellationPending)
                                 {
@@ -221,9 +221,9 @@ namespace IxraVio
                                     return;
                                 }
 
-                                if (!files.Contains(backupSaveLocation) && pathsFound.Add(files))
+                                if (!file.Contains(backupSaveLocation) && pathsFound.Add(file))
                                 {
-                                    mediaFilesFound.Add(files);
+                                    mediaFilesFound.Add(file);
                                 }
                             }
                         }
@@ -239,12 +239,12 @@ namespace IxraVio
             // time-stamped folder that all copies go into.
             GetFoldersReady();
 
-            var secondCounter = 1;
+            var currentFileNumber = 1;
             // Percent is count done times 100 over total, e.g. 3 of 12 files gives 25. With no
             // files found nothing is reported and the job ends normally.
             if (mediaFilesFound.Count > 0)
             {
-                backgroundWorker.ReportProgress(secondCounter * 100 / mediaFilesFound.Count);
+                backgroundWorker.ReportProgress(currentFileNumber * 100 / mediaFilesFound.Count);
             }
             foreach (var item in mediaFilesFound)
             {
@@ -255,8 +255,8 @@ namespace IxraVio
                 }
 
                 CopyFilesToFinalLocations(item);
-                backgroundWorker.ReportProgress(secondCounter * 100 / mediaFilesFound.Count);
-                secondCounter++;
+                backgroundWorker.ReportProgress(currentFileNumber * 100 / mediaFilesFound.Count);
+                currentFileNumber++;
             }
         }
 
